@@ -7,8 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// removing them. Their only job is to hold references, so without it the stubs could be
     /// stripped along with everything they reference.
     /// </summary>
-    [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Equality stub for AnchoredJoint2D. Running it does no useful work; it exists so the

@@ -11,8 +11,7 @@ using Unity.VisualScripting;
     /// Every reference the stubs below hold to engine operators and invoker types only counts while
     /// the class and its methods survive the stripper.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The method name records which type's operator this stub covers. The body always works on

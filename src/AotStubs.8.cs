@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// [Preserve] keeps this class when managed code stripping removes code nothing references. The
 	/// stubs exist to be compiled into the player build, and no code shown here calls them.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Keeps UnityEngine.Object's == operator and the matching three-type-argument invoker in

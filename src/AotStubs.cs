@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// time, even though graphs reach them only at run time.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The engine object's bool conversion is false for null and for a destroyed object. Graphs

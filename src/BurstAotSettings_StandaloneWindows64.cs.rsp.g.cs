@@ -2,8 +2,7 @@ using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
-  [Preserve]
-  public class AotStubs
+  public partial class AotStubs
   {
     [Preserve] public static void UnityEngine_UI_Shadow_op_Equality() {UnityEngine.Object Obj_1 = default; UnityEngine.Object Obj_2 = default; var BooleanOut_3 = Obj_1 == Obj_2; StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker_4 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker_4.Invoke(default, Obj_1, Obj_2); invoker_4.Invoke(default);}
     [Preserve] public static void UnityEngine_UI_Shadow_op_Inequality() {UnityEngine.Object Obj_5 = default; UnityEngine.Object Obj_6 = default; var BooleanOut_7 = Obj_5 != Obj_6; StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker_8 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null); invoker_8.Invoke(default, Obj_5, Obj_6); invoker_8.Invoke(default);}
