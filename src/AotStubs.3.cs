@@ -743,7 +743,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         /// <summary>
-        /// AnchoredJoint2D has only a truth-test stub in this class. Its equality and inequality
+        /// AnchoredJoint2D has only a truth-test stub in this file. Its equality and inequality
         /// map to the same UnityEngine.Object operators already kept by the other stubs.
         /// </summary>
         [Preserve]

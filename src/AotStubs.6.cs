@@ -50,7 +50,7 @@ using Unity.VisualScripting;
         }
         /// <summary>
         /// Implicit here names the conversion to bool that truth tests go through. Every truth-test
-        /// stub in this class has this same one-argument body.
+        /// stub in this file has this same one-argument body.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         static public void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()

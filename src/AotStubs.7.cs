@@ -705,7 +705,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
-            // The last stub in the class, a truth test for TMP_SubMeshUI, with the same body as
+            // The last stub in this file, a truth test for TMP_SubMeshUI, with the same body as
             // every other truth test here.
             UnityEngine.Object v = null;
             _ = (bool)v;

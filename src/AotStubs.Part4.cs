@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		/// <summary>
-		/// Keeps != for Skybox. The shape matches the Material stub at the top of this class.
+		/// Keeps != for Skybox. The shape matches the Material stub at the top of this file.
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Skybox_op_Inequality() {
