@@ -32,15 +32,15 @@ namespace Unity.VisualScripting.Generated.Aot
     		// Reflection-driven node logic cannot create a new generic instantiation at runtime
     		// once the build is finished. The null constructor argument is enough here, since only
     		// the type has to appear in the code.
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
     		// These calls give the compiler references to the Invoke members of this
     		// instantiation, so their bodies are compiled along with the type. The values they
     		// return are not kept.
-    		lambda.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null, dummy, dummy);
     		// The one-argument form is a different call shape from the three-argument form above.
     		// Keeping both means each Invoke overload they bind to is referenced, not only one of
     		// them.
-    		lambda.Invoke(null);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -51,9 +51,9 @@ namespace Unity.VisualScripting.Generated.Aot
     		// The invoker type matches the op_Equality stub because both operators take two
     		// Objects and return bool.
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	/// <summary>
@@ -73,9 +73,9 @@ namespace Unity.VisualScripting.Generated.Aot
     		// invoker StaticFunctionInvoker<Object, bool> rather than the three-type-argument one
     		// the comparison stubs use. Changing the type arguments here would compile a different
     		// instantiation from the one the conversion needs.
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -83,9 +83,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -93,9 +93,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -103,9 +103,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -113,9 +113,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -123,9 +123,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -133,9 +133,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -143,9 +143,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -153,9 +153,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -163,9 +163,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -173,9 +173,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -183,9 +183,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -193,9 +193,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -203,9 +203,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -213,9 +213,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -223,9 +223,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -233,9 +233,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -243,9 +243,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -253,9 +253,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -263,9 +263,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -273,9 +273,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -283,9 +283,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -293,9 +293,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -313,9 +313,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -323,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -333,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -353,9 +353,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -363,9 +363,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -373,9 +373,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -383,9 +383,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -393,9 +393,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -403,9 +403,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -413,9 +413,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -423,9 +423,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -433,9 +433,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -443,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -453,9 +453,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -463,9 +463,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -473,9 +473,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -483,9 +483,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -493,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -503,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -513,9 +513,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -523,9 +523,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -533,9 +533,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -543,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -553,9 +553,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -563,9 +563,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -573,9 +573,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -583,9 +583,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -593,9 +593,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -603,9 +603,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy != dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -613,9 +613,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = (bool)dummy;
-    		var lambda = new StaticFunctionInvoker<Object, bool>(null);
-    		lambda.Invoke(null, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, bool>(null);
+    		invoker.Invoke(null, dummy);
+    		invoker.Invoke(null);
     	}
     	
     	[UnityEngine.Scripting.Preserve]
@@ -623,9 +623,9 @@ namespace Unity.VisualScripting.Generated.Aot
     	{
     		Object dummy = null;
     		var res = dummy == dummy;
-    		var lambda = new StaticFunctionInvoker<Object, Object, bool>(null);
-    		lambda.Invoke(null, dummy, dummy);
-    		lambda.Invoke(null);
+    		var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+    		invoker.Invoke(null, dummy, dummy);
+    		invoker.Invoke(null);
     	}
     }
 }
