@@ -29,14 +29,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // subclass would be a separate instantiation and would not stand in for this one. The
             // constructor gets default(MethodInfo) because what the build keeps depends on the
             // closed type named here, not on that argument.
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             // Invoke takes the target first. The operator is static, so the target is null and the
             // single operand follows it. This call is what makes the ahead-of-time compiler emit
             // this closed type's Invoke for one UnityEngine.Object operand returning bool.
-            ret0.Invoke(null, v);
+            invoker.Invoke(null, v);
             // The target-only overload is named as well, so both call shapes of this closed type
             // are compiled, not just the one that takes an operand.
-            ret0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -58,12 +58,12 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = v == v2;
             // A two-operand operator takes three type arguments. The count is operands plus one
             // for the return type: 2 + 1 = 3 here, against 1 + 1 = 2 for the truth test.
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             // Both operands follow the null target, in the same order as the operator's
             // parameters.
-            ret0.Invoke(null, v, v2);
+            invoker.Invoke(null, v, v2);
             // As in the truth test, the target-only overload is named too.
-            ret0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -79,9 +79,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = v != v2;
             // The closed invoker type is identical to the equality stub's. The type itself is
             // already named there; this line ties it to the inequality stub as well.
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // Unity.VisualScripting.ScriptMachine
@@ -93,9 +93,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // which type a stub covers. Renaming a stub leaves the kept code unchanged.
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -108,9 +108,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -123,9 +123,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TextContainer
@@ -137,9 +137,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object, not on the TextMeshPro classes.
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -151,9 +151,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // class would still pick the inherited overload, but the invoker below must keep the
             // base type to match the operator's signature.
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -162,9 +162,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TextMeshPro
@@ -175,9 +175,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // operand or result type there must be mirrored here.
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -186,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -197,9 +197,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TextMeshProUGUI
@@ -210,9 +210,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // truth tests.
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -221,9 +221,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -232,9 +232,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_Asset
@@ -245,9 +245,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // names differ.
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -256,9 +256,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -267,9 +267,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_ColorGradient
@@ -278,9 +278,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -289,9 +289,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -300,9 +300,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_Dropdown
@@ -311,9 +311,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -322,9 +322,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -333,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_FontAsset
@@ -344,9 +344,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -355,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -366,9 +366,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_InputField
@@ -377,9 +377,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -388,9 +388,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -399,9 +399,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_InputValidator
@@ -410,9 +410,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -421,9 +421,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -432,9 +432,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_PackageResourceImporterWindow
@@ -443,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -454,9 +454,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -465,9 +465,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_ScrollbarEventHandler
@@ -476,9 +476,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -487,9 +487,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -498,9 +498,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_SelectionCaret
@@ -509,9 +509,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -520,9 +520,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -531,9 +531,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_Settings
@@ -542,9 +542,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -553,9 +553,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_SpriteAnimator
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -586,9 +586,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -597,9 +597,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_SpriteAsset
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -619,9 +619,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -630,9 +630,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_StyleSheet
@@ -641,9 +641,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -652,9 +652,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -663,9 +663,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_SubMesh
@@ -674,9 +674,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -685,9 +685,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v == v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -696,9 +696,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             UnityEngine.Object v2 = null;
             _ = v != v2;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v, v2);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v, v2);
+            invoker.Invoke(null);
         }
 
         // TMPro.TMP_SubMeshUI
@@ -709,9 +709,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // every other truth test here.
             UnityEngine.Object v = null;
             _ = (bool)v;
-            var ret0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            ret0.Invoke(null, v);
-            ret0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, v);
+            invoker.Invoke(null);
         }
 
     }
